@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+
+namespace MultiRobo
+{
+	/// <summary>
+	/// Summary description for AboutBox.
+	/// </summary>
+	public partial class AboutBox : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Sets the caption and version label after InitializeComponent, which creates
+		/// labelVersionInfo.
+		/// </summary>
+		public AboutBox()
+		{
+			InitializeComponent();
+			Text = String.Format("About {0}", AssemblyTitle);
+			labelVersionInfo.Text = String.Format("Version {0}", AssemblyVersion);
+		}
+	}
+}
