@@ -19,5 +19,18 @@ namespace MultiRobo
 			Text = String.Format("About {0}", AssemblyTitle);
 			labelVersionInfo.Text = String.Format("Version {0}", AssemblyVersion);
 		}
+
+		/// <summary>
+		/// Title and version of the running assembly, shown in the caption and the label.
+		/// </summary>
+		public string AssemblyTitle
+		{
+			get { return ((AssemblyTitleAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyTitleAttribute))).Title; }
+		}
+
+		public string AssemblyVersion
+		{
+			get { return Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
+		}
 	}
 }
