@@ -522,6 +522,8 @@ namespace MultiRobo
                 p.destinations.destination = GetDestiations();
 
                 p.SaveToFile(fileName);
+                // Remembered so a later Save writes to this file, as after a load.
+                lastProfile = fileName;
             }
              catch (Exception ex)
             {
