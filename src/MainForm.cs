@@ -75,9 +75,6 @@ namespace MultiRobo
                 if (t.Length > 0) dests.Add(t);
             }
 
-            // This replaces the filtered list with the raw split whenever Text is not null, so
-            // blank and untrimmed lines reach the callers.
-            if (txtDest.Text != null) dests = txtDest.Text.Trim().Split(new String[] { Environment.NewLine }, StringSplitOptions.None ).ToList();
             return dests;
         }
 
