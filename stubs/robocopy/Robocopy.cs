@@ -80,8 +80,9 @@ static class Robocopy
         {
             string target = Path.Combine(destination, Path.GetFileName(file));
             FileInfo from = new FileInfo(file), to = new FileInfo(target);
+            // Mono sets a file's time to the microsecond only, so times that close count as equal.
             if (to.Exists && to.Length == from.Length
-                && Math.Abs((to.LastWriteTimeUtc - from.LastWriteTimeUtc).TotalSeconds) <= (fatTimes ? 2 : 0))
+                && Math.Abs((to.LastWriteTimeUtc - from.LastWriteTimeUtc).TotalSeconds) <= (fatTimes ? 2 : 0.000001))
             {
                 skipped++;
                 if (verbose) Console.WriteLine("\t    same\t\t" + file);
