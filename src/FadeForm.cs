@@ -44,16 +44,21 @@ namespace MultiRobo
         /// <param name="e"></param>
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            // A positive opacity means the fade-out has not finished, so the close is cancelled
-            // and the timer fades the form instead; the tick handler calls Close again once
-            // opacity reaches zero, which then passes through to the base.
+            // Closing handlers are asked first, while the form is still visible. A positive opacity
+            // means the fade-out has not finished, so a close they let through is cancelled and the
+            // timer fades the form instead; the tick handler calls Close again once opacity reaches
+            // zero, which then passes without asking the handlers twice.
             if (this.Opacity > 0.0)
             {
-                e.Cancel = true;
-                IsClosing = true;
-                Ticker.Start();
+                base.OnClosing(e);
+                if (!e.Cancel)
+                {
+                    e.Cancel = true;
+                    IsClosing = true;
+                    Ticker.Start();
+                }
             }
-            else
+            else if (!IsClosing)
             {
                 base.OnClosing(e);
             }

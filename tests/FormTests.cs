@@ -44,11 +44,18 @@ namespace MultiRobo.Tests
             {
                 form.Show();
                 PumpUntil(() => form.Opacity >= 1.0);
+                int asked = 0;
+                form.Closing += (sender, e) => e.Cancel = ++asked == 1;
+                form.Close();
+                Assert.Equal(1, asked);
+                Application.DoEvents();
+                Assert.Equal(1.0, form.Opacity);
                 form.Close();
                 Assert.True(form.Visible);
                 PumpUntil(() => form.Opacity < 1.0);
                 PumpUntil(() => !form.Visible);
                 Assert.Equal(0.0, form.Opacity);
+                Assert.Equal(2, asked);
             }
         }
 
