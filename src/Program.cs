@@ -30,8 +30,13 @@ namespace MultiRobo
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-			// if we updated from earlier version of app, get user settings:
-			Properties.Settings.Default.Upgrade();
+			// if we updated from earlier version of app, get user settings (once, so they don't overwrite newer ones):
+			if (Properties.Settings.Default.UpgradeRequired)
+			{
+				Properties.Settings.Default.Upgrade();
+				Properties.Settings.Default.UpgradeRequired = false;
+				Properties.Settings.Default.Save();
+			}
 
 
 			// check Robocopy (need to know where it is)
@@ -54,7 +59,8 @@ namespace MultiRobo
 				var PATH = Environment.GetEnvironmentVariable("PATH").Split(new[] { ';' });
 				// PATH entries are appended after the fixed folders, so a robocopy.exe in a system
 				// folder wins over one found through the search path.
-				pathsToLookAt = pathsToLookAt.Concat(PATH).ToArray();
+				// Entries with characters no path may hold (such as quotes) are skipped.
+				pathsToLookAt = pathsToLookAt.Concat(PATH.Where(folder => folder.IndexOfAny(Path.GetInvalidPathChars()) < 0)).ToArray();
 
                 string roboCopyFileName = "robocopy.exe";
 
