@@ -233,6 +233,9 @@ namespace MultiRobo
                     EventHandler<EventArgs> x = delegate(object p, EventArgs args)
                     {
                         timer.Stop();
+                        // The window is gone when the application exit handler kills the run, so
+                        // there is nothing left to update.
+                        if (!this.IsHandleCreated) return;
 
                         this.Invoke(new MethodInvoker(delegate()
                         {
@@ -241,8 +244,7 @@ namespace MultiRobo
                         UpdateStatus(status, buffer);
                         // Counts finished runs; the controls come back once the count reaches the
                         // number of destinations.
-                        this.finishedProcs++;
-                        if (this.finishedProcs == destinations.Count)
+                        if (Interlocked.Increment(ref this.finishedProcs) == destinations.Count)
                         {
                             MethodInvoker Invoker = new MethodInvoker(delegate()
                                                       {
@@ -251,9 +253,9 @@ namespace MultiRobo
 
                             this.Invoke(Invoker);
                         }
-                        // Exit codes above 8 mark the tab with "[!]" and red text; lower codes are
-                        // left as normal.
-                        if (proc.ExitCode > 8)
+                        // Exit codes of 8 and above (files that failed to copy, or a fatal error)
+                        // mark the tab with "[!]" and red text; lower codes are left as normal.
+                        if (proc.ExitCode >= 8)
                         {
                             MethodInvoker Invoker2 = new MethodInvoker(delegate()
                                                        {
@@ -397,7 +399,7 @@ namespace MultiRobo
                                 destinationErrorProvider.SetError(txtDest, string.Format("Destination {0} is same like source or doubled", s));
 
                             }
-                            else if (destination.FullName.StartsWith(d) || d.StartsWith(destination.FullName))
+                            else if (destination.FullName.StartsWith(d + Path.DirectorySeparatorChar) || d.StartsWith(destination.FullName + Path.DirectorySeparatorChar))
                             {
                                 e.Cancel = true;
                                 destinationErrorProvider.SetError(txtDest, string.Format("Destination {0} is child or parent of source or other destionation", s));

@@ -165,6 +165,8 @@ namespace MultiRobo.Tests
                     Find<TextBox>(form, "txtDest").Text = destinations.Replace("\n", Environment.NewLine);
                     Assert.False(form.ValidateChildren(), destinations);
                 }
+                Find<TextBox>(form, "txtDest").Text = (one + "2\n" + one + "\n" + source + "2").Replace("\n", Environment.NewLine);
+                Assert.True(form.ValidateChildren());
             }
         }
 
@@ -189,6 +191,11 @@ namespace MultiRobo.Tests
                 tabs.SelectedTab = running;
                 running.Controls.OfType<Button>().Single().PerformClick();
                 PumpUntil(() => start.Enabled);
+
+                Find<CheckBox>(form, "checkBoxRetry").Checked = false;
+                Find<TextBox>(form, "txtDest").Text = retrying;
+                Run(form);
+                PumpUntil(() => tabs.TabPages[0].Text.StartsWith("[!] "));
             }
         }
     }
