@@ -117,7 +117,7 @@ namespace MultiRobo
                     Height += statusTabs.Height + 5;
                 }
                 //Window Options:
-                buttonStart.Enabled = txtDest.Enabled = txtSource.Enabled = buttonDirDest.Enabled = buttonDirSource.Enabled = menuStrip1.Enabled = false; 
+                buttonStart.Enabled = txtDest.Enabled = txtSource.Enabled = buttonDirSource.Enabled = buttonDirDest.Enabled = menuStrip1.Enabled = false; 
 
 
 
@@ -248,7 +248,7 @@ namespace MultiRobo
                         {
                             MethodInvoker Invoker = new MethodInvoker(delegate()
                                                       {
-                                                          buttonStart.Enabled = txtDest.Enabled = txtSource.Enabled = buttonDirDest.Enabled = buttonDirSource.Enabled = menuStrip1.Enabled = true;
+                                                          buttonStart.Enabled = txtDest.Enabled = txtSource.Enabled = buttonDirSource.Enabled = buttonDirDest.Enabled = menuStrip1.Enabled = true;
                                                       });
 
                             this.Invoke(Invoker);
@@ -431,7 +431,7 @@ namespace MultiRobo
                 this.txtSource.Focus();
                 // Focus moves into the box and back out so its Validating handler runs on the new
                 // path.
-                this.buttonDirSource.Focus();
+                this.buttonDirDest.Focus();
             }
         }
 
@@ -442,7 +442,7 @@ namespace MultiRobo
                 // Appends the chosen folder as a new line instead of replacing the list.
                 txtDest.Text = txtDest.Text + ((txtDest.Text.Length > 0) ? Environment.NewLine : "") + folderBrowserDialog1.SelectedPath;
                 this.txtDest.Focus();
-                this.buttonDirDest.Focus();
+                this.buttonDirSource.Focus();
             }
         }
 
@@ -665,8 +665,8 @@ namespace MultiRobo
         private System.Windows.Forms.CheckBox checkBoxRetry;
         private System.Windows.Forms.CheckBox checkBoxSubdirs;
         private System.Windows.Forms.CheckBox checkBoxRestartable;
-        private System.Windows.Forms.Button buttonDirSource;
         private System.Windows.Forms.Button buttonDirDest;
+        private System.Windows.Forms.Button buttonDirSource;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
@@ -716,8 +716,8 @@ namespace MultiRobo
             this.checkBoxSecurity = new System.Windows.Forms.CheckBox();
             this.checkBoxAttr = new System.Windows.Forms.CheckBox();
             this.checkBoxRetry = new System.Windows.Forms.CheckBox();
-            this.buttonDirDest = new System.Windows.Forms.Button();
             this.buttonDirSource = new System.Windows.Forms.Button();
+            this.buttonDirDest = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.sourceErrorProvider)).BeginInit();
@@ -1060,27 +1060,27 @@ namespace MultiRobo
             this.checkBoxRetry.Text = "Retry on error";
             this.checkBoxRetry.UseVisualStyleBackColor = true;
             // 
-            // buttonDirDest
-            // 
-            this.buttonDirDest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonDirDest.Location = new System.Drawing.Point(415, 44);
-            this.buttonDirDest.Name = "buttonDirDest";
-            this.buttonDirDest.Size = new System.Drawing.Size(31, 23);
-            this.buttonDirDest.TabIndex = 17;
-            this.buttonDirDest.Text = "...";
-            this.buttonDirDest.UseVisualStyleBackColor = true;
-            this.buttonDirDest.Click += new System.EventHandler(this.buttonDirSource_Click);
-            // 
             // buttonDirSource
             // 
             this.buttonDirSource.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonDirSource.Location = new System.Drawing.Point(415, 85);
+            this.buttonDirSource.Location = new System.Drawing.Point(415, 44);
             this.buttonDirSource.Name = "buttonDirSource";
             this.buttonDirSource.Size = new System.Drawing.Size(31, 23);
-            this.buttonDirSource.TabIndex = 18;
-            this.buttonDirSource.Text = "+";
+            this.buttonDirSource.TabIndex = 17;
+            this.buttonDirSource.Text = "...";
             this.buttonDirSource.UseVisualStyleBackColor = true;
-            this.buttonDirSource.Click += new System.EventHandler(this.buttonDirDest_Click);
+            this.buttonDirSource.Click += new System.EventHandler(this.buttonDirSource_Click);
+            // 
+            // buttonDirDest
+            // 
+            this.buttonDirDest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonDirDest.Location = new System.Drawing.Point(415, 85);
+            this.buttonDirDest.Name = "buttonDirDest";
+            this.buttonDirDest.Size = new System.Drawing.Size(31, 23);
+            this.buttonDirDest.TabIndex = 18;
+            this.buttonDirDest.Text = "+";
+            this.buttonDirDest.UseVisualStyleBackColor = true;
+            this.buttonDirDest.Click += new System.EventHandler(this.buttonDirDest_Click);
             // 
             // label1
             // 
@@ -1115,8 +1115,8 @@ namespace MultiRobo
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txtDest);
             this.Controls.Add(this.buttonStart);
-            this.Controls.Add(this.buttonDirDest);
             this.Controls.Add(this.buttonDirSource);
+            this.Controls.Add(this.buttonDirDest);
             this.Controls.Add(this.label2);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
