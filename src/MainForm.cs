@@ -129,15 +129,15 @@ namespace MultiRobo
                 List<string> destinations = GetDestiations();
 
 
-                foreach (string destship in destinations)
+                foreach (string destination in destinations)
                 {
                     string shortName;
-                    shortName = destship;
+                    shortName = destination;
                     // Long paths are shortened for the tab title: a 50-character path shows its
                     // first 15 and last 15 characters around "...", 33 characters in all.
-                    if (destship.Length > 40)
+                    if (destination.Length > 40)
                     {
-                        shortName = destship.Substring(0, 15) + "..." + destship.Substring(destship.Length - 15);
+                        shortName = destination.Substring(0, 15) + "..." + destination.Substring(destination.Length - 15);
                     }
 
 
@@ -171,17 +171,17 @@ namespace MultiRobo
                     proc.StartInfo.FileName = Program.GetRoboPath();
                     // D and T are always copied; A and S are appended from the checkboxes, e.g. "
                     // /COPY:DTA" with attributes only.
-                    string v = " /COPY:DT";
-                    v += checkBoxAttr.Checked ? "A" : "";
-                    v += checkBoxSecurity.Checked ? "S" : "";
+                    string copyFlags = " /COPY:DT";
+                    copyFlags += checkBoxAttr.Checked ? "A" : "";
+                    copyFlags += checkBoxSecurity.Checked ? "S" : "";
 
                     // Both paths are quoted so spaces survive; neither may end in a backslash,
                     // which validation rejects, since that would escape the closing quote.
                     proc.StartInfo.Arguments =
                         "\""+ source.FullName +"\""
-                        + " \"" + destship + "\""
+                        + " \"" + destination + "\""
                         + " /NP"
-                        + v
+                        + copyFlags
                         + ((checkBoxVerbose.Checked == true) ? " /V" : "")
                         + ((checkBoxRetry.Checked == true) ? " /R:600 /W:3" : " /R:0")
                         + ((checkBoxRestartable.Checked == true) ? " /Z" : "")
@@ -230,7 +230,7 @@ namespace MultiRobo
 
                     // Runs on a worker thread when the process exits, so every UI change goes
                     // through Invoke; it is also called directly when start fails.
-                    EventHandler<EventArgs> x = delegate(object p, EventArgs args)
+                    EventHandler<EventArgs> exitHandler = delegate(object p, EventArgs args)
                     {
                         timer.Stop();
                         // The window is gone when the application exit handler kills the run, so
@@ -265,7 +265,7 @@ namespace MultiRobo
                             this.Invoke(Invoker2);
                         }
                     };
-                    proc.Exited += x.Invoke;
+                    proc.Exited += exitHandler.Invoke;
 
                     cancelButton.Click += delegate(object o, EventArgs args)
                     {
@@ -305,7 +305,7 @@ namespace MultiRobo
                         try
                         {
                             proc.Close();
-                            x.Invoke(this, null);
+                            exitHandler.Invoke(this, null);
                         }
                         catch (Exception exinner)
                         {
